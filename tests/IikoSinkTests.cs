@@ -37,8 +37,10 @@ namespace Plugin.Extension.Tests
                 log.Error("lost");
                 log.Debug("debug");
                 log.Warning(new InvalidOperationException("hidden"), "warned");
+                log.Fatal(new InvalidOperationException("crash"), "fatal");
+                log.Fatal("down");
             });
-            Assert.Equal(new[] { "INFO Order 1 opened", "ERROR failed", "System.InvalidOperationException: boom", "ERROR lost", "WARN debug", "WARN warned" }, lines);
+            Assert.Equal(new[] { "INFO Order 1 opened", "ERROR failed", "System.InvalidOperationException: boom", "ERROR lost", "WARN debug", "WARN warned", "ERROR fatal", "System.InvalidOperationException: crash", "ERROR down" }, lines);
         }
 
         [Fact]

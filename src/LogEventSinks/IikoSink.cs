@@ -17,13 +17,13 @@ namespace Plugin.Extension.LogEventSinks
         public void Emit(LogEvent logEvent)
         {
             var msg = logEvent.RenderMessage(_formatProvider);
-            // Only Error events pass their exception on; an exception attached at any other level
+            // Only Error and Fatal events pass their exception on; an exception attached at any other level
             // is dropped and only the rendered text is written.
-            if (logEvent.Level == LogEventLevel.Error && logEvent.Exception != null)
+            if (logEvent.Level >= LogEventLevel.Error && logEvent.Exception != null)
             {
                 PluginContext.Log.Error(msg, logEvent.Exception);
             }
-            else if (logEvent.Level == LogEventLevel.Error)
+            else if (logEvent.Level >= LogEventLevel.Error)
             {
                 PluginContext.Log.Error(msg);
             }
